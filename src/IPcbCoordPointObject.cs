@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Melnotro.Sdk.FormatToolkit
+{
+    /// <summary>
+    /// A 2D point. The vtable order must match the native object.
+    /// </summary>
+    [ComImport, Guid("B6C4D89B-E0E6-4679-A670-BAD70B4DAFB0"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IPcbCoordPointObject
+    {
+        int GetX();
+        int GetY();
+        void SetX(int argValue);
+        void SetY(int argValue);
+    }
+}

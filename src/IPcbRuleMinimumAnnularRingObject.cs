@@ -1,0 +1,204 @@
+namespace Melnotro.Sdk.FormatToolkit
+{
+	using System.Runtime.InteropServices;
+	
+	
+	/// <summary>
+	/// Совместимый с классом COM элемент "IPcbRuleMinimumAnnularRingObject" для библиотеки элементов формата ".PcbDoc"
+	/// </summary>
+	[System.Runtime.InteropServices.GuidAttribute("661B9F0F-94CF-4C64-86B2-C096EB4C4A92")]
+	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	public interface IPcbRuleMinimumAnnularRingObject
+	{
+		
+		/// <summary>
+		/// As an imported IUnknown interface, each member binds by position in the native method
+		/// table. Reordering, inserting or removing declarations shifts every later slot and
+		/// misroutes calls without any error.
+		/// </summary>
+		short GetComponentGroup();
+
+		short GetCoordinateGroup();
+
+		short GetDimensionGroup();
+
+		short GetFlags();
+
+		int GetIndexComponentOwner();
+
+		int GetLayer();
+
+		string GetLayerAsString();
+
+		int GetLayerV7();
+
+		short GetNetGroup();
+
+		short GetPolygonGroup();
+
+		byte GetPrimetiveType();
+
+		int GetObjectID();
+
+		int GetIndex();
+
+		int GetIndexForSave();
+
+		/// <summary>
+		/// The setters follow all the getters, and that order is part of the layout.
+		/// </summary>
+		void SetComponentGroup(short argValue);
+
+		void SetCoordinateGroup(short argValue);
+
+		void SetDimensionGroup(short argValue);
+
+		void SetFlags(short argValue);
+
+		void SetIndexComponentOwner(int argIndex);
+
+		void SetLayer(int argLayer);
+
+		void SetLayerAsString(string argLayerAsString);
+
+		void SetLayerV7(int argLayer);
+
+		void SetNetGroup(short argValue);
+
+		void SetPolygonGroup(short argValue);
+
+		bool GetSelected();
+
+		bool GetLocked();
+
+		bool GetPolygonOutline();
+
+		void SetSelected(bool argSelected);
+
+		void SetLocked(bool argLocked);
+
+		void SetPolygonOutline(bool argPolygonOutline);
+
+		bool GetUserRouted();
+
+		bool GetTearDrop();
+
+		bool GetTenting();
+
+		bool GetTenting_Top();
+
+		bool GetTenting_Bottom();
+
+		bool GetTestPoint_Top();
+
+		bool GetTestPoint_Bottom();
+
+		bool GetKeepout();
+
+		byte GetSelectionMemoryFlags();
+
+		int GetUnionIndex();
+
+		bool GetAssyTestPoint_Top();
+
+		bool GetAssyTestPoint_Bottom();
+
+		byte GetSolderMaskExpansionMode();
+
+		int GetSolderMaskExpansion();
+
+		byte GetPasteMaskExpansionMode();
+
+		int GetPasteMaskExpansion();
+
+		void SetUserRouted(bool argUserRouted);
+
+		void SetTearDrop(bool argTearDrop);
+
+		void SetTenting(bool argTenting);
+
+		void SetTenting_Top(bool argValue);
+
+		void SetTenting_Bottom(bool argValue);
+
+		void SetTestPoint_Top(bool argValue);
+
+		void SetTestPoint_Bottom(bool argValue);
+
+		void SetKeepout(bool argKeepout);
+
+		void SetSelectionMemoryFlags(byte argValue);
+
+		void SetUnionIndex(int argValue);
+
+		void SetAssyTestPoint_Top(bool argValue);
+
+		void SetAssyTestPoint_Bottom(bool argValue);
+
+		void SetSolderMaskExpansionMode(byte argValue);
+
+		void SetSolderMaskExpansion(int argValue);
+
+		void SetPasteMaskExpansionMode(byte argValue);
+
+		void SetPasteMaskExpansion(int argValue);
+
+        /// <summary>
+        /// This rule block is declared in the same order and position as in the other rule
+        /// interfaces.
+        /// </summary>
+        int GetRuleKind();
+
+        int GetNetScope();
+
+        int GetLayerKind();
+
+        string GetComment();
+
+        string GetName();
+
+        bool GetDRCEnabled();
+
+        /// <summary>
+        /// Priority is a 16-bit unsigned value, so its range is 0 to 65535.
+        /// </summary>
+        ushort GetPriority();
+
+        string GetUniqueId();
+
+        bool GetDefinedByLogicalDocument();
+
+        string GetScope1Expression();
+
+        string GetScope2Expression();
+
+        void SetRuleKind(int argRuleKind);
+
+        void SetNetScope(int argNetScope);
+
+        void SetLayerKind(int argLayerKind);
+
+        void SetComment(string argComment);
+
+        void SetName(string argName);
+
+        void SetDRCEnabled(bool argDRCEnabled);
+
+        void SetPriority(ushort argPriority);
+
+        void SetDefinedByLogicalDocument(bool argValue);
+
+        void SetScope1Expression(string argValue);
+
+        void SetScope2Expression(string argValue);
+
+        /// <summary>
+        /// This minimum is an int, whereas the signal-level rule declares its minimum as a double.
+        /// A changed type would not match the native slot signature.
+        /// </summary>
+        int GetMinimum();
+
+        void SetMinimum(int argValue);
+	}
+}

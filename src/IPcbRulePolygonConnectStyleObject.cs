@@ -1,0 +1,138 @@
+//DOM-IGNORE-BEGIN
+
+using System;
+using System.Runtime.InteropServices;
+
+namespace Melnotro.Sdk.FormatToolkit
+{
+    #region COM Object Declaration
+
+    /// <summary>
+    /// Polygon connect style interface: the same connect-style members as the power plane version,
+    /// in the same order, but without relief expansion.
+    /// </summary>
+    [ComImport()]
+    [GuidAttribute("0C8AE5D2-1969-4F0E-AFE0-ABEEFF8CC6B0")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IPcbRulePolygonConnectStyleObject
+    {
+        // Common functions.
+        short GetComponentGroup();
+        short GetCoordinateGroup();
+        short GetDimensionGroup();
+        short GetFlags();
+        int GetIndexComponentOwner();
+        int GetLayer();
+        string GetLayerAsString();
+        int GetLayerV7();
+        short GetNetGroup();
+        short GetPolygonGroup();
+        byte GetPrimetiveType();
+        int GetObjectID();
+        int GetIndex();
+        int GetIndexForSave();
+        void SetComponentGroup(short argValue);
+        void SetCoordinateGroup(short argValue);
+        void SetDimensionGroup(short argValue);
+        void SetFlags(short argValue);
+        void SetIndexComponentOwner(int argIndex);
+        void SetLayer(int argLayer);
+        void SetLayerAsString(string argLayerAsString);
+        void SetLayerV7(int argLayer);
+        void SetNetGroup(short argValue);
+        void SetPolygonGroup(short argValue);
+
+        bool GetSelected();
+        bool GetLocked();
+        bool GetPolygonOutline();
+        void SetSelected(bool argSelected);
+        void SetLocked(bool argLocked);
+        void SetPolygonOutline(bool argPolygonOutline);
+
+        bool GetUserRouted();
+        bool GetTearDrop();
+        bool GetTenting();
+        bool GetTenting_Top();
+        bool GetTenting_Bottom();
+        bool GetTestPoint_Top();
+        bool GetTestPoint_Bottom();
+        bool GetKeepout();
+        byte GetSelectionMemoryFlags();
+        int GetUnionIndex();
+        bool GetAssyTestPoint_Top();
+        bool GetAssyTestPoint_Bottom();
+        byte GetSolderMaskExpansionMode();
+        int GetSolderMaskExpansion();
+        byte GetPasteMaskExpansionMode();
+        int GetPasteMaskExpansion();
+
+        void SetUserRouted(bool argUserRouted);
+        void SetTearDrop(bool argTearDrop);
+        void SetTenting(bool argTenting);
+        void SetTenting_Top(bool argValue);
+        void SetTenting_Bottom(bool argValue);
+        void SetTestPoint_Top(bool argValue);
+        void SetTestPoint_Bottom(bool argValue);
+        void SetKeepout(bool argKeepout);
+        void SetSelectionMemoryFlags(byte argValue);
+        void SetUnionIndex(int argValue);
+        void SetAssyTestPoint_Top(bool argValue);
+        void SetAssyTestPoint_Bottom(bool argValue);
+        void SetSolderMaskExpansionMode(byte argValue);
+        void SetSolderMaskExpansion(int argValue);
+        void SetPasteMaskExpansionMode(byte argValue);
+        void SetPasteMaskExpansion(int argValue);
+
+
+        // Rule-specific functions.
+        int GetRuleKind();
+        int GetNetScope();
+        int GetLayerKind();
+
+        string GetComment();
+        string GetName();
+        bool GetDRCEnabled();
+        ushort GetPriority();
+        string GetUniqueId();
+        bool GetDefinedByLogicalDocument();
+        string GetScope1Expression();
+        string GetScope2Expression();
+
+        void SetRuleKind(int argRuleKind);
+        void SetNetScope(int argNetScope);
+        void SetLayerKind(int argLayerKind);
+        void SetComment(string argComment);
+        void SetName(string argName);
+        void SetDRCEnabled(bool argDRCEnabled);
+        void SetPriority(ushort argPriority);
+        void SetDefinedByLogicalDocument(bool argValue);
+        void SetScope1Expression(String argValue);
+        void SetScope2Expression(String argValue);
+        
+
+/// <summary>
+/// This group mirrors the power plane connect style members slot for slot; a reorder in one does
+/// not carry over to the other.
+/// </summary>
+int GetPlaneConnectStyle();
+        int GetReliefConductorWidth();
+        int GetReliefEntries();
+        int GetPolygonReliefAngle();
+        int GetAirGapWidth();
+
+        void SetPlaneConnectStyle(int argStyle);
+        void SetReliefConductorWidth(int argWidth);
+        /// <summary>
+        /// The relief entry count is an int, and nothing here limits it to a range.
+        /// </summary>
+        void SetReliefEntries(int argEntries);
+        void SetPolygonReliefAngle(int argAngle);
+        /// <summary>
+        /// The air gap width is the final slot in this interface.
+        /// </summary>
+        void SetAirGapWidth(int argWidth);
+    }
+
+    #endregion
+}
+//DOM-IGNORE-END
