@@ -22,45 +22,48 @@ namespace Example
             switch (Path.GetExtension(input).ToLowerInvariant())
             {
                 case ".schlib":
-                    ISchLibrary schLibrary = parser.LoadSchLibrary(input);
-                    if (schLibrary == null) return CouldNotLoad(input);
-                    PrintRecords((ISchBasicContainerProperties)schLibrary);
-                    parser.SaveSchLibrary(schLibrary, output);
-                    break;
+                    return Copy(input, output, parser.LoadSchLibrary, library => PrintRecords((ISchBasicContainerProperties)library), parser.SaveSchLibrary);
                 case ".schdoc":
-                    ISchScheetProperties sheet = parser.LoadSchDocument(input);
-                    if (sheet == null) return CouldNotLoad(input);
-                    PrintRecords((ISchBasicContainerProperties)sheet);
-                    parser.SaveSchDocument(sheet, output);
-                    break;
+                    return Copy(input, output, parser.LoadSchDocument, sheet => PrintRecords((ISchBasicContainerProperties)sheet), parser.SaveSchDocument);
                 case ".pcblib":
-                    IPcbLibraryPublic pcbLibrary = parser.LoadPcbLibrary(input);
-                    if (pcbLibrary == null) return CouldNotLoad(input);
-                    for (int i = 0; i < pcbLibrary.GetComponentsCount(); i++)
-                        PrintComponent(pcbLibrary.GetComponent(i));
-                    parser.SavePcbLibrary(pcbLibrary, output);
-                    break;
+                    return Copy(input, output, parser.LoadPcbLibrary, PrintLibrary, parser.SavePcbLibrary);
                 case ".pcbdoc":
-                    IPcbDocumentPublic document = parser.LoadPcbDocument(input);
-                    if (document == null) return CouldNotLoad(input);
-                    for (int i = 0; i < document.GetDocumentPrimitiveObjectsCount(); i++)
-                        PrintPrimitive("board ", document.GetDocumentPrimitiveObject(i));
-                    for (int i = 0; i < document.GetComponentsCount(); i++)
-                        PrintComponent(document.GetComponent(i));
-                    parser.SavePcbDocument(document, output);
-                    break;
+                    return Copy(input, output, parser.LoadPcbDocument, PrintDocument, parser.SavePcbDocument);
                 default:
                     Console.Error.WriteLine("Unknown kind of file: " + input);
                     return 2;
             }
+        }
+
+        /// <summary>
+        /// Loads input, prints what it holds and saves it to output; exits 1 when it can't be loaded.
+        /// </summary>
+        static int Copy<T>(string input, string output, Func<string, T> load, Action<T> print, Action<T, string> save) where T : class
+        {
+            T loaded = load(input);
+            if (loaded == null)
+            {
+                Console.Error.WriteLine("Could not load " + input);
+                return 1;
+            }
+            print(loaded);
+            save(loaded, output);
             Console.WriteLine("Saved to " + output);
             return 0;
         }
 
-        static int CouldNotLoad(string input)
+        static void PrintLibrary(IPcbLibraryPublic library)
         {
-            Console.Error.WriteLine("Could not load " + input);
-            return 1;
+            for (int i = 0; i < library.GetComponentsCount(); i++)
+                PrintComponent(library.GetComponent(i));
+        }
+
+        static void PrintDocument(IPcbDocumentPublic document)
+        {
+            for (int i = 0; i < document.GetDocumentPrimitiveObjectsCount(); i++)
+                PrintPrimitive("board ", document.GetDocumentPrimitiveObject(i));
+            for (int i = 0; i < document.GetComponentsCount(); i++)
+                PrintComponent(document.GetComponent(i));
         }
 
         static void PrintRecords(ISchBasicContainerProperties container)

@@ -157,12 +157,19 @@ static HRESULT QueryInterface(Obj *o, const GUID *iid, void **result)
     return S_OK;
 }
 
-static Obj *add(Obj ***list, int *count, Obj *root, enum Kind kind)
+/* A new object of the given kind; with no root given, it is a root itself. */
+static Obj *new_obj(Obj *root, enum Kind kind)
 {
     Obj *o = calloc(1, sizeof *o);
     o->vtbl = kinds[kind].vtbl;
     o->kind = kind;
-    o->root = root;
+    o->root = root ? root : o;
+    return o;
+}
+
+static Obj *add(Obj ***list, int *count, Obj *root, enum Kind kind)
+{
+    Obj *o = new_obj(root, kind);
     *list = realloc(*list, (*count + 1) * sizeof **list);
     return (*list)[(*count)++] = o;
 }
@@ -202,10 +209,7 @@ static void load(enum Kind kind, BSTR filename, Obj **result, BSTR *message)
     if (!f) {
         snprintf(error, sizeof error, "Cannot open %s", path);
     } else {
-        root = calloc(1, sizeof *root);
-        root->vtbl = kinds[kind].vtbl;
-        root->kind = kind;
-        root->root = root;
+        root = new_obj(NULL, kind);
         root->refs = 1;
         root->code = kind == SCH_SHEET ? CODE_SHEET : 0;
         for (int n = 1; !error[0] && getline(&line, &size, f) >= 0; n++)
@@ -232,6 +236,7 @@ static void save(BSTR filename, Obj *o, BSTR *message)
 {
     char *path = to_utf8(filename), error[1024] = "";
     FILE *f = o ? fopen(path, "w") : NULL;
+    int written = f != NULL;
     if (f) {
         write_prims(f, o);
         for (int i = 0; i < o->count; i++) {
@@ -243,9 +248,10 @@ static void save(BSTR filename, Obj *o, BSTR *message)
                 fprintf(f, "object %d\n", item->code);
             }
         }
-        if (ferror(f) | fclose(f)) f = NULL;
+        written = !ferror(f);
+        written = !fclose(f) && written;
     }
-    if (!f) snprintf(error, sizeof error, "Cannot write %s", path);
+    if (!written) snprintf(error, sizeof error, "Cannot write %s", path);
     free(path);
     *message = to_bstr(error);
 }
