@@ -6,7 +6,7 @@ namespace Melnotro.Sdk.FormatToolkit
     /// <summary>
     /// A 2D point. The vtable order must match the native object.
     /// </summary>
-    [ComImport, Guid("B6C4D89B-E0E6-4679-A670-BAD70B4DAFB0"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("8CB03D2A-0518-4C90-AEA3-C4CBFAC74D86"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPcbCoordPointObject
     {
         int GetX();

@@ -4,7 +4,7 @@ namespace Melnotro.Sdk.FormatToolkit
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    [ComImport, Guid("9AE37797-7311-4BC4-8866-0074A39AA1B9"), 
+    [ComImport, Guid("C661E1AA-573F-4443-BDEB-22A33C8ED21D"), 
  InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPcbVertexListObject
     {

@@ -710,7 +710,7 @@ public interface IPcbPrimitivesDimensionObject {
 [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("F09EB7EA-1B61-449A-81EA-0572184CE1E2")]
 public interface IPcbPrimitivesEmbeddedBoardObject {
     /// <summary>
-    /// The common block matches the other interfaces up to SetPasteMaskExpansionMode. The
+    /// The common block matches the other interfaces up to SetPasteMaskExpansion. The
     /// embedded-board members start at the very next slot.
     /// </summary>
     short GetComponentGroup();
@@ -785,8 +785,9 @@ public interface IPcbPrimitivesEmbeddedBoardObject {
     void SetSolderMaskExpansion(int argValue);
 
     void SetPasteMaskExpansionMode(byte argValue);
+    void SetPasteMaskExpansion(int argValue);
     /// <summary>
-    /// Every getter here sits in the slot right after SetPasteMaskExpansionMode. Inserting anything
+    /// Every getter here sits in the slot right after SetPasteMaskExpansion. Inserting anything
     /// before this line shifts every embedded-board call.
     /// </summary>
     string GetDocumentPath();

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
 using Melnotro.Sdk.FormatToolkit;
 using Xunit;
 
@@ -98,6 +100,15 @@ namespace Melnotro.Sdk.FormatToolkit.Tests
         {
             string[] content = { "primitive 4 1", "primitive 3 32", "component R1", "primitive 2 1", "primitive 2 1", "component U1", "primitive 6 32" };
             LoadSaveAndLoadBack<IPcbDocumentPublic>(".PcbDoc", content, parser.LoadPcbDocument, parser.SavePcbDocument, Board);
+        }
+
+        [Fact]
+        public void EachInterfaceHasItsOwnIidAndSlots()
+        {
+            var interfaces = typeof(MelnotroDesignerParser).Assembly.GetTypes().Where(t => t.IsInterface).ToList();
+            Assert.Equal(interfaces.Count, interfaces.Select(t => t.GUID).Distinct().Count());
+            int commonBlock = Marshal.GetComSlotForMethodInfo(typeof(IPcbPrimitivesDimensionObject).GetMethod("SetPasteMaskExpansion")) + 1;
+            Assert.Equal(commonBlock, Marshal.GetComSlotForMethodInfo(typeof(IPcbPrimitivesEmbeddedBoardObject).GetMethod("GetDocumentPath")));
         }
 
         [Fact]
