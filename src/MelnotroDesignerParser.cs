@@ -51,21 +51,21 @@ namespace Melnotro.Sdk.FormatToolkit
         }
 
         /// <summary>
-        /// Loads a schematic sheet. The local is named schLibrary, but it holds sheet properties.
+        /// Loads a schematic sheet.
         /// </summary>
         public ISchScheetProperties LoadSchDocument(string filename)
         {
-            ISchScheetProperties schLibrary;
+            ISchScheetProperties schSheet;
             string msg = "";
             try
             {
-                DoInternalLoadSchDocument(filename, out schLibrary, out msg);
+                DoInternalLoadSchDocument(filename, out schSheet, out msg);
             }
             catch (Exception e)
             {
                 throw new ApplicationException(msg, e);
             }
-            return schLibrary;
+            return schSheet;
         }
 
         /// <summary>
@@ -169,12 +169,12 @@ namespace Melnotro.Sdk.FormatToolkit
         );
         private delegate void InternalLoadSchDocument(
             [MarshalAs(UnmanagedType.BStr)] string filename,
-            out ISchScheetProperties schLibrary,
+            out ISchScheetProperties schSheet,
             [MarshalAs(UnmanagedType.BStr)] out string message
         );
         private delegate void InternalSaveSchDocument(
             [MarshalAs(UnmanagedType.BStr)] string filename,
-            ISchScheetProperties schLibrary,
+            ISchScheetProperties schSheet,
             [MarshalAs(UnmanagedType.BStr)] out string message
         );
         private delegate void InternalLoadPcbLibrary(

@@ -45,9 +45,8 @@ namespace Melnotro.Sdk.FormatToolkit
         /// </summary>
         public static Delegate LoadFunction<T>(string functionName)
         {
-            IntPtr functionReferecne = GetProcAddress(hLibrary, functionName);
-            Delegate function = (Delegate)Marshal.GetDelegateForFunctionPointer(functionReferecne, typeof(T));
-            return function;
+            IntPtr functionPointer = GetProcAddress(hLibrary, functionName);
+            return Marshal.GetDelegateForFunctionPointer(functionPointer, typeof(T));
         }
     }
 }
