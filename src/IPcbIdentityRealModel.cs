@@ -21,9 +21,9 @@ namespace Melnotro.Sdk.FormatToolkit
         int GetDz();
         void SetName(string argName);
         void SetCheckSum(UInt32 argCheckSum);
-        void SetRotX(double argRoxX);
-        void SetRotY(double argRoxY);
-        void SetRotZ(double argRoxZ);
+        void SetRotX(double argRotX);
+        void SetRotY(double argRotY);
+        void SetRotZ(double argRotZ);
         void SetDz(int argDz);
     }
 }

@@ -132,7 +132,7 @@ namespace Melnotro.Sdk.FormatToolkit
         void SetOverrideColorForDraw(bool argOverrideColorForDraw);
         void SetName(string argName);
         void SetConnectsVisible(bool argConnectsVisible);
-        void SetLiveHighlightMode(int argLiveHighlighMode);
+        void SetLiveHighlightMode(int argLiveHighlightMode);
         void SetLoopRemoval(bool argLoopRemoval);
         void SetTargetLength(int argTargetLength);
     }

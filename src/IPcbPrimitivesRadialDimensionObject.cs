@@ -159,6 +159,6 @@ namespace Melnotro.Sdk.FormatToolkit
         /// The angle step is a double, unlike the integer coordinates around it.
         /// </summary>
         double GetAngleStep();
-        void SetAngleStep(double argnAngleStep);
+        void SetAngleStep(double argAngleStep);
     }
 }

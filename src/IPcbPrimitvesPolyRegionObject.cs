@@ -93,7 +93,7 @@ namespace Melnotro.Sdk.FormatToolkit
         int GetArcApproximation();
         int GetSubPolyIndex();
         bool GetBendingDataValid();
-        void SetArcApproximation(int argrcApproximation);
+        void SetArcApproximation(int argArcApproximation);
         void SetSubPolyIndex(int argSubPolyIndex);
         void SetBendingDataValid(bool argBendingDataValid);
     }

@@ -18,6 +18,6 @@ public interface IPcbReferenceObject
         IPcbPrimitivesObject GetPrim();
         IPcbCoordPointObject GetPoint();
         int GetAnchor();
-        void SetAnchor(int argnAnchor);
+        void SetAnchor(int argAnchor);
 }
 }

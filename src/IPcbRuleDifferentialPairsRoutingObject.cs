@@ -118,7 +118,7 @@ namespace Melnotro.Sdk.FormatToolkit {
     /// The Min, Favored and Max impedance values pass straight through to the native side, which
     /// applies its own rules to them.
     /// </summary>
-    void SetMaxUncoupledLength(int argMaxUpcompleLength);
+    void SetMaxUncoupledLength(int argMaxUncoupledLength);
     void SetImpedanceDriven(bool argImpedanceDriven);
     void SetMinImpedance(double argMinImpedance);
     void SetFavoredImpedance(double argFavoredImpedance);

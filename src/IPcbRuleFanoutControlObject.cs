@@ -116,7 +116,7 @@ namespace Melnotro.Sdk.FormatToolkit {
     /// This is the setter paired with GetBGAFanoutDirection. Only the slot position matters to the
     /// native side, not the parameter name.
     /// </summary>
-    void SetBGAFanoutDirection(int argDiection);
+    void SetBGAFanoutDirection(int argDirection);
     void SetBGAFanoutViaMode(int argViaMode);
     void SetViaGrid(int argViaGrid);
   }

@@ -110,6 +110,6 @@ namespace Melnotro.Sdk.FormatToolkit
         /// but moving the member is not.
         /// </summary>
         bool GetAllowed();
-        void SetAllowed(bool argllowed);
+        void SetAllowed(bool argAllowed);
     }
 }

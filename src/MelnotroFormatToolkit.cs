@@ -120,7 +120,7 @@ public interface IPcbPrimitivesComponentBodyObject {
     int GetSubPolyIndex();
     bool GetBendingDataValid();
 
-    void SetArcApproximation(int argrcApproximation);
+    void SetArcApproximation(int argArcApproximation);
     void SetSubPolyIndex(int argSubPolyIndex);
     void SetBendingDataValid(bool argBendingDataValid);
 
