@@ -5,6 +5,8 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Melnotro.Sdk.FormatToolkit;
 using Xunit;
+using static Melnotro.Sdk.FormatToolkit.MelnotroLayers;
+using static Melnotro.Sdk.FormatToolkit.MelnotroPrimitiveType;
 
 namespace Melnotro.Sdk.FormatToolkit.Tests
 {
@@ -46,6 +48,8 @@ namespace Melnotro.Sdk.FormatToolkit.Tests
 
         static void AddPrimitive(List<string> lines, IPcbPrimitivesObject primitive) =>
             lines.Add("primitive " + primitive.GetPrimetiveType() + " " + primitive.GetLayer());
+
+        static string Primitive(byte type, byte layer) => "primitive " + type + " " + layer;
 
         static List<string> Components(IPcbLibraryPublic library)
         {
@@ -91,14 +95,14 @@ namespace Melnotro.Sdk.FormatToolkit.Tests
         [Fact]
         public void PcbLibraryLoadsSavesAndLoadsBack()
         {
-            string[] content = { "component R0603", "primitive 2 1", "primitive 5 33", "component SOT23", "primitive 2 1", "primitive 2 32" };
+            string[] content = { "component R0603", Primitive(PadObject, V6_TopLayer), Primitive(TextObject, V6_TopOverlay), "component SOT23", Primitive(PadObject, V6_TopLayer), Primitive(PadObject, V6_BottomLayer) };
             LoadSaveAndLoadBack<IPcbLibraryPublic>(".PcbLib", content, parser.LoadPcbLibrary, parser.SavePcbLibrary, Components);
         }
 
         [Fact]
         public void PcbDocumentLoadsSavesAndLoadsBack()
         {
-            string[] content = { "primitive 4 1", "primitive 3 32", "component R1", "primitive 2 1", "primitive 2 1", "component U1", "primitive 6 32" };
+            string[] content = { Primitive(TrackObject, V6_TopLayer), Primitive(ViaObject, V6_BottomLayer), "component R1", Primitive(PadObject, V6_TopLayer), Primitive(PadObject, V6_TopLayer), "component U1", Primitive(FillObject, V6_BottomLayer) };
             LoadSaveAndLoadBack<IPcbDocumentPublic>(".PcbDoc", content, parser.LoadPcbDocument, parser.SavePcbDocument, Board);
         }
 
