@@ -47,9 +47,9 @@ namespace Melnotro.Sdk.FormatToolkit.Tests
         }
 
         static void AddPrimitive(List<string> lines, IPcbPrimitivesObject primitive) =>
-            lines.Add("primitive " + primitive.GetPrimetiveType() + " " + primitive.GetLayer());
+            lines.Add(Primitive(primitive.GetPrimetiveType(), primitive.GetLayer()));
 
-        static string Primitive(byte type, byte layer) => "primitive " + type + " " + layer;
+        static string Primitive(byte type, int layer) => "primitive " + type + " " + layer;
 
         static List<string> Components(IPcbLibraryPublic library)
         {
